@@ -61,9 +61,9 @@ namespace Library
         public string Code2Name(string the_code)
         {
             string the_name = string.Empty;
-            if (StateList.the_states.ContainsKey(the_code))
+            if (StateList.the_states.TryGetValue(the_code, out string the_found))
             {
-                the_name = StateList.the_states[the_code];
+                the_name = the_found;
             }
             return the_name;
         }
