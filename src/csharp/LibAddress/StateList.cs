@@ -60,10 +60,10 @@ namespace Library
         };
         public string Code2Name(string the_code)
         {
-            string the_name = string.Empty;
-            if (StateList.the_states.TryGetValue(the_code, out string the_found))
+            string the_name;
+            if (!StateList.the_states.TryGetValue(the_code, out the_name))
             {
-                the_name = the_found;
+                the_name = string.Empty;
             }
             return the_name;
         }
